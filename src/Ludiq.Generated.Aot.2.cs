@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
     /// that code cannot be generated at run time.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_SceneManagement_Scene_op_Equality()

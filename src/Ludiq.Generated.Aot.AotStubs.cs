@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
     /// the graphs need.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub names one member that a graph node uses. The body only has to reference that
