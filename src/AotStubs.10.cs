@@ -78,8 +78,7 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Vector3_op_UnaryNegation()
         {
             UnityEngine.Vector3 a1944033 = new UnityEngine.Vector3();
-            // This stub creates only the closed invoker. The operator itself is not named directly
-            // in the body.
+            var temp1944033 = -a1944033;
             var invoker1944033 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(null);
             invoker1944033.Invoke(null, a1944033);
             invoker1944033.Invoke(null);
@@ -205,6 +204,7 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Vector4_op_UnaryNegation()
         {
             UnityEngine.Vector4 a1944045 = new UnityEngine.Vector4();
+            var temp1944045 = -a1944045;
             var invoker1944045 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
             invoker1944045.Invoke(null, a1944045);
             invoker1944045.Invoke(null);

@@ -288,10 +288,9 @@ namespace Ludiq.Generated.Aot
 			_ = graphic.color;
 			graphic.color = default(UnityEngine.Color);
 			System.Reflection.PropertyInfo propertyInfo = null;
-			// The accessor's declaring type argument is TMP_Text, while the value passed on the
-			// next lines is a Graphic. The generic instantiation that gets kept is
-			// InstancePropertyAccessor<TMP_Text, Color>.
-			var instancePropertyAccessor = new Ludiq.InstancePropertyAccessor<TMPro.TMP_Text, UnityEngine.Color>(propertyInfo);
+			// The accessor is closed over Graphic, the type that declares color, so the generic
+			// instantiation that gets kept is InstancePropertyAccessor<Graphic, Color>.
+			var instancePropertyAccessor = new Ludiq.InstancePropertyAccessor<UnityEngine.UI.Graphic, UnityEngine.Color>(propertyInfo);
 			instancePropertyAccessor.GetValue(graphic);
 			instancePropertyAccessor.SetValue(graphic, default(UnityEngine.Color));
 		}

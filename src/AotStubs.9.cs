@@ -621,6 +621,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 arg0 = default(UnityEngine.Vector2);
 			// Negation has one operand and one result, so it uses the two-argument invoker type.
 			// It flips every sign: (1, -2) becomes (-1, 2).
+			UnityEngine.Vector2 val0 = (-arg0);
 			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2> invoker0 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Ludiq.Generated.Aot.Example;
 using UnityEngine;
 using Xunit;
@@ -12,6 +13,12 @@ namespace Ludiq.Generated.Aot.Tests
 	/// <summary>What the stubs keep, read from their IL as the host's linker would.</summary>
 	public class KeptTests
 	{
+		private static readonly Type[] InstanceGenerics =
+		{
+			typeof(InstanceActionInvoker<>), typeof(InstanceActionInvoker<,>), typeof(InstanceFunctionInvoker<,>), typeof(InstanceFunctionInvoker<,,>),
+			typeof(InstanceFunctionInvoker<,,,>), typeof(InstancePropertyAccessor<,>), typeof(InstanceFieldAccessor<,>),
+		};
+
 		private static void AssertKeeps(string stub, params MemberInfo[] members)
 		{
 			var kept = StubReader.Kept(typeof(AotStubs).GetMethod(stub));
@@ -84,6 +91,30 @@ namespace Ludiq.Generated.Aot.Tests
 			Assert.Equal("  UnityEngine.Object::Boolean op_Equality(UnityEngine.Object, UnityEngine.Object)", lines[1]);
 			Assert.Contains("  Ludiq.StaticFunctionInvoker`3[UnityEngine.Object,UnityEngine.Object,System.Boolean]::Void .ctor(System.Reflection.MethodInfo)", lines);
 			Assert.Equal(new[] { "UnityEngine_AudioSource_ctor", "  UnityEngine.AudioSource::Void .ctor()", "" }, lines.Skip(lines.Length - 3));
+		}
+
+		// float operators compile to IL instructions, not calls, so the float_ stubs keep no operator method.
+		[Fact]
+		public void EveryOperatorStubKeepsItsOperator()
+		{
+			var missing = from stub in StubReader.Stubs(typeof(AotStubs))
+				let op = Regex.Match(stub.Name, @"_(op_[A-Za-z]+)(_\d+)?$").Groups[1].Value
+				where op != "" && !stub.Name.StartsWith("float_") && !StubReader.Kept(stub).Any(member => member.Name == op)
+				select stub.Name;
+			Assert.Empty(missing);
+		}
+
+		[Fact]
+		public void EveryInstanceInvokerOrAccessorIsClosedOverTheTypeThatDeclaresTheMember()
+		{
+			var wrong = from stub in StubReader.Stubs(typeof(AotStubs))
+				let kept = StubReader.Kept(stub)
+				from generic in kept.Select(member => member.DeclaringType).Distinct()
+				where generic.IsGenericType && InstanceGenerics.Contains(generic.GetGenericTypeDefinition())
+				from member in kept
+				where member.DeclaringType.Namespace is not ("Ludiq" or "System") && member.DeclaringType != generic.GetGenericArguments()[0]
+				select $"{stub.Name}: {generic} for {StubReader.Describe(member)}";
+			Assert.Empty(wrong);
 		}
 	}
 }
