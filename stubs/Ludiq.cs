@@ -2,7 +2,8 @@
 // A small working replacement written from the stubs' calls: each keeps the member it is given, Invoke
 // calls that method by reflection on the target with the arguments and returns its result, and
 // GetValue and SetValue read and write the property or field. Each generic invoker has its typed
-// Invoke and the target-only form, which takes any further arguments untyped.
+// Invoke and the target-only form, which takes any further arguments untyped; ReflectionInvoker has
+// the untyped form and the target-only one.
 using System.Reflection;
 
 namespace Ludiq
@@ -11,6 +12,7 @@ namespace Ludiq
 	{
 		private readonly MethodInfo method;
 		public ReflectionInvoker(MethodInfo method) { this.method = method; }
+		public object Invoke(object target) => method.Invoke(target, null);
 		public object Invoke(object target, params object[] args) => method.Invoke(target, args);
 	}
 

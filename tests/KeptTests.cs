@@ -66,6 +66,10 @@ namespace Ludiq.Generated.Aot.Tests
 			var accessor = typeof(InstancePropertyAccessor<AudioSource, AudioClip>);
 			AssertKeeps("UnityEngine_AudioSource_clip", clip.GetMethod, clip.SetMethod, Constructor(accessor), accessor.GetMethod("GetValue"), accessor.GetMethod("SetValue"));
 			AssertKeeps("UnityEngine_Vector3_y", typeof(Vector3).GetField("y"), Constructor(typeof(ReflectionFieldAccessor)));
+			// The call with the arguments and the target-only call keep two Invoke overloads.
+			var forceMeshUpdate = StubReader.Kept(typeof(AotStubs).GetMethod("TMPro_TextMeshPro_ForceMeshUpdate"));
+			Assert.Contains(typeof(TMPro.TMP_Text).GetMethod("ForceMeshUpdate"), forceMeshUpdate);
+			Assert.Equal(2, forceMeshUpdate.Count(member => member.DeclaringType == typeof(ReflectionInvoker) && member.Name == "Invoke"));
 		}
 
 		[Fact]
