@@ -1,6 +1,6 @@
-// Stand-in for the types that src/AotStubs.cs names with no namespace: Cinemachine extensions and
-// timeline types, and the game's in-app purchase demo scripts. Each is an engine object, as the
-// stubs' comparisons need, and nothing more.
+// Stand-in for the types that src/AotStubs.CinemachineSmoothPath-IAPDemoProductUI.cs names with no
+// namespace: Cinemachine extensions and timeline types, and the game's in-app purchase demo scripts.
+// Each is an engine object, as the stubs' comparisons need, and nothing more.
 using UnityEngine;
 
 public class CinemachineCameraOffset : Object { }
