@@ -123,10 +123,10 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Input_GetTouch()
         {
             // Index 0 is valid only while touchCount is greater than 0.
-            int int320 = 0;
-            Input.GetTouch(int320);
+            int int0 = 0;
+            Input.GetTouch(int0);
             StaticFunctionInvoker<int, Touch> uet = new StaticFunctionInvoker<int, Touch>(null);
-            uet.Invoke(null, int320);
+            uet.Invoke(null, int0);
             uet.Invoke(null);
         }
         [Preserve]
@@ -223,13 +223,13 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_LayerMask_op_Implicit_0()
         {
-            int int320 = 0;
+            int int0 = 0;
             // Converting an int to LayerMask takes the int as the bit mask unchanged. A layer
             // index from NameToLayer must be shifted first, so layer 8 becomes 1 << 8 = 256.
             // Passing 8 directly would select layer 3 alone, because 8 = 1 << 3.
-            LayerMask value = int320;
+            LayerMask value = int0;
             StaticFunctionInvoker<int, LayerMask> uet = new StaticFunctionInvoker<int, LayerMask>(null);
-            uet.Invoke(null, int320);
+            uet.Invoke(null, int0);
             uet.Invoke(null);
         }
         [Preserve]
