@@ -25,12 +25,12 @@ namespace Ludiq.Generated.Aot
             // compares equal to null even while a C# reference to it is still held. Graph null
             // checks depend on this, which is why the overload itself has to be kept.
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke call shapes are referenced so the generic invoker code is compiled for
             // these exact type arguments. A generic combination that appears nowhere in compiled
             // code has no ahead-of-time code to run.
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_GUISkin_op_Implicit()
@@ -39,18 +39,18 @@ namespace Ludiq.Generated.Aot
             // The bool conversion is true only for a live object. Null and destroyed objects both
             // give false.
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_GUISkin_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint_op_Equality()
@@ -59,54 +59,54 @@ namespace Ludiq.Generated.Aot
             // type so each type's entry in graphs has its own preserved stub.
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Input_GetButtonDown()
@@ -115,9 +115,9 @@ namespace Ludiq.Generated.Aot
             // GetButtonDown is true only in the frame the button went down, not while it is held.
             // The name must match a button defined in the Input Manager.
             Input.GetButtonDown(text0);
-            StaticFunctionInvoker<string, bool> uet = new StaticFunctionInvoker<string, bool>(null);
-            uet.Invoke(null, text0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<string, bool> invoker = new StaticFunctionInvoker<string, bool>(null);
+            invoker.Invoke(null, text0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Input_GetTouch()
@@ -125,9 +125,9 @@ namespace Ludiq.Generated.Aot
             // Index 0 is valid only while touchCount is greater than 0.
             int int0 = 0;
             Input.GetTouch(int0);
-            StaticFunctionInvoker<int, Touch> uet = new StaticFunctionInvoker<int, Touch>(null);
-            uet.Invoke(null, int0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<int, Touch> invoker = new StaticFunctionInvoker<int, Touch>(null);
+            invoker.Invoke(null, int0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Input_touchCount()
@@ -136,62 +136,62 @@ namespace Ludiq.Generated.Aot
             // finger is down there are none.
             int value = Input.touchCount;
             // Only GetValue is referenced because touchCount is read-only.
-            StaticPropertyAccessor<int> uet = new StaticPropertyAccessor<int>(null);
-            uet.GetValue(null);
+            StaticPropertyAccessor<int> accessor = new StaticPropertyAccessor<int>(null);
+            accessor.GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Joint_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Joint_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Joint_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Joint2D_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Joint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Joint2D_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LayerMask_NameToLayer()
@@ -200,9 +200,9 @@ namespace Ludiq.Generated.Aot
             // NameToLayer returns a layer index from 0 to 31, or -1 when no layer has that name.
             // It returns an index, not a mask.
             int value = LayerMask.NameToLayer(text0);
-            StaticFunctionInvoker<string, int> uet = new StaticFunctionInvoker<string, int>(null);
-            uet.Invoke(null, text0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<string, int> invoker = new StaticFunctionInvoker<string, int>(null);
+            invoker.Invoke(null, text0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LayerMask_op_Implicit()
@@ -212,9 +212,9 @@ namespace Ludiq.Generated.Aot
             // This conversion yields the raw mask bits. A mask covering layers 0 and 2 gives 1 + 4
             // = 5.
             int obj0 = value;
-            StaticFunctionInvoker<LayerMask, int> uet = new StaticFunctionInvoker<LayerMask, int>(null);
-            uet.Invoke(null, value);
-            uet.Invoke(null);
+            StaticFunctionInvoker<LayerMask, int> invoker = new StaticFunctionInvoker<LayerMask, int>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The _0 suffix keeps this overload's stub name distinct from the LayerMask-to-int stub
@@ -228,225 +228,225 @@ namespace Ludiq.Generated.Aot
             // index from NameToLayer must be shifted first, so layer 8 becomes 1 << 8 = 256.
             // Passing 8 directly would select layer 3 alone, because 8 = 1 << 3.
             LayerMask value = int0;
-            StaticFunctionInvoker<int, LayerMask> uet = new StaticFunctionInvoker<int, LayerMask>(null);
-            uet.Invoke(null, int0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<int, LayerMask> invoker = new StaticFunctionInvoker<int, LayerMask>(null);
+            invoker.Invoke(null, int0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LensFlare_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LensFlare_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LensFlare_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Light_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Light_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Light_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightmapSettings_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightmapSettings_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightmapSettings_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbeGroup_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbeGroup_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbeGroup_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbeProxyVolume_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbeProxyVolume_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbeProxyVolume_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbes_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbes_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LightProbes_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LineRenderer_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LineRenderer_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LineRenderer_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LODGroup_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LODGroup_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_LODGroup_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Material_color()
@@ -457,37 +457,37 @@ namespace Ludiq.Generated.Aot
             // here would throw a NullReferenceException if the stub ever ran.
             UnityEngine.Color value = ((Material)null).color;
             ((Material)null).color = new UnityEngine.Color();
-            InstancePropertyAccessor<Material, UnityEngine.Color> uet = new InstancePropertyAccessor<Material, UnityEngine.Color>(null);
-            uet.GetValue(null);
+            InstancePropertyAccessor<Material, UnityEngine.Color> accessor = new InstancePropertyAccessor<Material, UnityEngine.Color>(null);
+            accessor.GetValue(null);
             // new Color() is (0, 0, 0, 0), which is fully transparent black.
-            uet.SetValue(null, new UnityEngine.Color());
+            accessor.SetValue(null, new UnityEngine.Color());
         }
         [Preserve]
         public static void UnityEngine_Material_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Material_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Material_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Matrix4x4_op_Equality()
@@ -496,18 +496,18 @@ namespace Ludiq.Generated.Aot
             // the stub.
             Matrix4x4 value0 = new Matrix4x4(); Matrix4x4 value1 = new Matrix4x4();
             bool value = (value0 == value1);
-            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> uet = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(null);
-            uet.Invoke(null, value0, value1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> invoker = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(null);
+            invoker.Invoke(null, value0, value1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Matrix4x4_op_Inequality()
         {
             Matrix4x4 value0 = new Matrix4x4(); Matrix4x4 value1 = new Matrix4x4();
             bool value = (value0 != value1);
-            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> uet = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(null);
-            uet.Invoke(null, value0, value1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool> invoker = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, bool>(null);
+            invoker.Invoke(null, value0, value1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Matrix4x4_op_Multiply()
@@ -516,9 +516,9 @@ namespace Ludiq.Generated.Aot
             // Matrix products are not commutative. In a * b applied to a vector, b acts first, so
             // with T a translation and R a rotation, T * R rotates and then translates.
             Matrix4x4 value = (value0 * value1);
-            StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4> uet = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4>(null);
-            uet.Invoke(null, value0, value1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4> invoker = new StaticFunctionInvoker<Matrix4x4, Matrix4x4, Matrix4x4>(null);
+            invoker.Invoke(null, value0, value1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The _0 suffix separates this matrix-times-vector overload from the matrix product stub
@@ -532,54 +532,54 @@ namespace Ludiq.Generated.Aot
             // translation applies. With a translation by (5, 0, 0), the point (1, 2, 3, 1) becomes
             // (6, 2, 3, 1). The direction (1, 2, 3, 0) stays (1, 2, 3, 0).
             Vector4 value = (value0 * value1);
-            StaticFunctionInvoker<Matrix4x4, Vector4, Vector4> uet = new StaticFunctionInvoker<Matrix4x4, Vector4, Vector4>(null);
-            uet.Invoke(null, value0, value1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<Matrix4x4, Vector4, Vector4> invoker = new StaticFunctionInvoker<Matrix4x4, Vector4, Vector4>(null);
+            invoker.Invoke(null, value0, value1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Mesh_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Mesh_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Mesh_op_Inequality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 != obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_MeshCollider_op_Equality()
         {
             UnityEngine.Object obj0 = null; UnityEngine.Object obj1 = null;
             bool value = (obj0 == obj1);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0, obj1);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_MeshCollider_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
             bool value = (bool)obj0;
-            StaticFunctionInvoker<UnityEngine.Object, bool> uet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uet.Invoke(null, obj0);
-            uet.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
     }
 }
