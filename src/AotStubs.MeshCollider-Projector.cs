@@ -35,12 +35,12 @@ namespace Ludiq.Generated.Aot
 			// arguments matters here: it makes the compiler emit StaticFunctionInvoker<Object,
 			// Object, bool> ahead of time. Without runtime code generation, a generic
 			// instantiation missing at build time cannot be created later.
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MeshCollider_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
 			// This call compiles the three-argument Invoke overload for this instantiation.
-			AotStub_UnityEngine_MeshCollider_op_Inequality.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance, parameterA, parameterB);
 			// The single-argument overload is a separate method. Each overload is compiled for
 			// these type arguments only where it is referenced, so both calls are needed.
-			AotStub_UnityEngine_MeshCollider_op_Inequality.Invoke(instance);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -58,9 +58,9 @@ namespace Ludiq.Generated.Aot
 			var result = parameterA == parameterB;
 			// The type arguments match the inequality stub exactly. Equality and inequality share
 			// one invoker instantiation, and only the operator reference differs.
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MeshFilter_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MeshFilter_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_MeshFilter_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -79,11 +79,11 @@ namespace Ludiq.Generated.Aot
 			// This invoker has two type arguments, one operand and the result. That makes it a
 			// different generic instantiation from the comparison stubs, so it needs its own
 			// constructor reference.
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_MeshFilter_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
 			// Both Invoke overloads are referenced again, this time for the one-operand
 			// instantiation.
-			AotStub_UnityEngine_MeshFilter_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_MeshFilter_op_Implicit.Invoke(instance);
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -93,9 +93,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MeshFilter_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MeshFilter_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_MeshFilter_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -109,9 +109,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MeshRenderer_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MeshRenderer_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_MeshRenderer_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -120,9 +120,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_MeshRenderer_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MeshRenderer_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_MeshRenderer_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -132,9 +132,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MeshRenderer_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MeshRenderer_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_MeshRenderer_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -148,9 +148,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MonoBehaviour_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MonoBehaviour_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_MonoBehaviour_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -163,9 +163,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_MonoBehaviour_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MonoBehaviour_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_MonoBehaviour_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -175,9 +175,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_MonoBehaviour_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_MonoBehaviour_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_MonoBehaviour_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -191,9 +191,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Motion_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Motion_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Motion_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -202,9 +202,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_Motion_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Motion_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_Motion_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -214,9 +214,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Motion_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Motion_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Motion_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -233,9 +233,9 @@ namespace Ludiq.Generated.Aot
 			// The local name is long because it repeats the flattened method name. Its length has
 			// no effect on the instantiation, which is still StaticFunctionInvoker<Object, Object,
 			// bool>.
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -248,9 +248,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -260,9 +260,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -278,9 +278,9 @@ namespace Ludiq.Generated.Aot
 			// Here the declared operand type and the declaring type are the same, so no base class
 			// lookup is involved in binding the operator.
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Object_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Object_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Object_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -293,9 +293,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_Object_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Object_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_Object_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -309,9 +309,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Object_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Object_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Object_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -325,9 +325,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_OcclusionArea_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_OcclusionArea_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_OcclusionArea_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -336,9 +336,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_OcclusionArea_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_OcclusionArea_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_OcclusionArea_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -348,9 +348,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_OcclusionArea_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_OcclusionArea_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_OcclusionArea_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -364,9 +364,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_OcclusionPortal_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_OcclusionPortal_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_OcclusionPortal_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -375,9 +375,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_OcclusionPortal_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_OcclusionPortal_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_OcclusionPortal_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -387,9 +387,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_OcclusionPortal_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_OcclusionPortal_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_OcclusionPortal_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -403,9 +403,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_ParticleSystem_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystem_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_ParticleSystem_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -414,9 +414,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_ParticleSystem_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystem_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_ParticleSystem_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -426,9 +426,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_ParticleSystem_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystem_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_ParticleSystem_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -441,9 +441,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_ParticleSystemForceField_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystemForceField_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_ParticleSystemForceField_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -452,9 +452,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_ParticleSystemForceField_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystemForceField_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_ParticleSystemForceField_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -464,9 +464,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_ParticleSystemForceField_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystemForceField_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_ParticleSystemForceField_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -479,9 +479,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_ParticleSystemRenderer_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystemRenderer_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_ParticleSystemRenderer_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -490,9 +490,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_ParticleSystemRenderer_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystemRenderer_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_ParticleSystemRenderer_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -502,9 +502,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_ParticleSystemRenderer_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_ParticleSystemRenderer_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_ParticleSystemRenderer_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -518,9 +518,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PhysicMaterial_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicMaterial_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PhysicMaterial_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -529,9 +529,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_PhysicMaterial_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicMaterial_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_PhysicMaterial_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -541,9 +541,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PhysicMaterial_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicMaterial_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PhysicMaterial_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -557,9 +557,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PhysicsMaterial2D_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicsMaterial2D_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PhysicsMaterial2D_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -568,9 +568,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_PhysicsMaterial2D_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicsMaterial2D_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_PhysicsMaterial2D_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -580,9 +580,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PhysicsMaterial2D_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicsMaterial2D_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PhysicsMaterial2D_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -595,9 +595,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -606,9 +606,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -618,9 +618,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PhysicsUpdateBehaviour2D_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -633,9 +633,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PlatformEffector2D_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PlatformEffector2D_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PlatformEffector2D_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -644,9 +644,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_PlatformEffector2D_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PlatformEffector2D_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_PlatformEffector2D_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -656,9 +656,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PlatformEffector2D_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PlatformEffector2D_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PlatformEffector2D_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -672,9 +672,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Playables_PlayableDirector_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Playables_PlayableDirector_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Playables_PlayableDirector_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -683,9 +683,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_Playables_PlayableDirector_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Playables_PlayableDirector_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_Playables_PlayableDirector_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -695,9 +695,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Playables_PlayableDirector_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Playables_PlayableDirector_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Playables_PlayableDirector_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -710,9 +710,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PointEffector2D_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PointEffector2D_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PointEffector2D_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -721,9 +721,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_PointEffector2D_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PointEffector2D_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_PointEffector2D_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -733,9 +733,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PointEffector2D_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PointEffector2D_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PointEffector2D_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -749,9 +749,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PolygonCollider2D_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PolygonCollider2D_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PolygonCollider2D_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -760,9 +760,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_PolygonCollider2D_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PolygonCollider2D_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_PolygonCollider2D_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 
 		[Preserve]
@@ -772,9 +772,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA != parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_PolygonCollider2D_op_Inequality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_PolygonCollider2D_op_Inequality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_PolygonCollider2D_op_Inequality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -787,9 +787,9 @@ namespace Ludiq.Generated.Aot
 			Object parameterA = default;
 			Object parameterB = default;
 			var result = parameterA == parameterB;
-			StaticFunctionInvoker<Object, Object, System.Boolean> AotStub_UnityEngine_Projector_op_Equality = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Projector_op_Equality.Invoke(instance, parameterA, parameterB);
-			AotStub_UnityEngine_Projector_op_Equality.Invoke(instance);
+			StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, parameterA, parameterB);
+			invoker.Invoke(instance);
 		}
 
 		/// <summary>
@@ -802,9 +802,9 @@ namespace Ludiq.Generated.Aot
 			Object instance = default;
 			Object param0 = default;
 			var result = (System.Boolean) param0;
-			StaticFunctionInvoker<Object, System.Boolean> AotStub_UnityEngine_Projector_op_Implicit = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
-			AotStub_UnityEngine_Projector_op_Implicit.Invoke(instance, param0);
-			AotStub_UnityEngine_Projector_op_Implicit.Invoke(instance);
+			StaticFunctionInvoker<Object, System.Boolean> invoker = new StaticFunctionInvoker<Object, System.Boolean>(default(MethodInfo));
+			invoker.Invoke(instance, param0);
+			invoker.Invoke(instance);
 		}
 	}
 }
