@@ -33,7 +33,7 @@ namespace Ludiq.Generated.Aot
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The typed overload and the target-only overload are both called, so each one is
 			// referenced. A null target fits because the member is static.
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -46,7 +46,7 @@ namespace Ludiq.Generated.Aot
 			// equal to null here too.
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -59,7 +59,7 @@ namespace Ludiq.Generated.Aot
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
 			// This invoker takes only two type arguments: one operand and the bool result.
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)theObject_0);
+			call_0.Invoke(null, theObject_0);
 			call_0.Invoke(null);
 		}
 
@@ -70,7 +70,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -81,7 +81,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -91,7 +91,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)theObject_0);
+			call_0.Invoke(null, theObject_0);
 			call_0.Invoke(null);
 		}
 
@@ -102,7 +102,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -113,7 +113,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -123,7 +123,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)theObject_0);
+			call_0.Invoke(null, theObject_0);
 			call_0.Invoke(null);
 		}
 
@@ -134,7 +134,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -145,7 +145,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -155,7 +155,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)theObject_0);
+			call_0.Invoke(null, theObject_0);
 			call_0.Invoke(null);
 		}
 
@@ -166,7 +166,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -183,7 +183,7 @@ namespace Ludiq.Generated.Aot
 			// identical rotations count as equal.
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Quaternion)A_0, (UnityEngine.Quaternion)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -196,7 +196,7 @@ namespace Ludiq.Generated.Aot
 			// by one.
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Quaternion)A_0, (UnityEngine.Quaternion)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -212,7 +212,7 @@ namespace Ludiq.Generated.Aot
 			// lhs, so swapping the operands changes the combined rotation.
 			UnityEngine.Quaternion R_2 = (lhs_0 * rhs_1);
 			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(null);
-			call_0.Invoke(null, (UnityEngine.Quaternion)lhs_0, (UnityEngine.Quaternion)rhs_1);
+			call_0.Invoke(null, lhs_0, rhs_1);
 			call_0.Invoke(null);
 		}
 
@@ -229,7 +229,7 @@ namespace Ludiq.Generated.Aot
 			// left exists as an operator.
 			UnityEngine.Vector3 R_2 = (rotation_0 * point_1);
 			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(null);
-			call_0.Invoke(null, (UnityEngine.Quaternion)rotation_0, (UnityEngine.Vector3)point_1);
+			call_0.Invoke(null, rotation_0, point_1);
 			call_0.Invoke(null);
 		}
 
@@ -262,7 +262,7 @@ namespace Ludiq.Generated.Aot
 			// to false.
 			System.Boolean R_1 = (System.Boolean)(hit_0);
 			StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.RaycastHit2D)hit_0);
+			call_0.Invoke(null, hit_0);
 			call_0.Invoke(null);
 		}
 
@@ -278,7 +278,7 @@ namespace Ludiq.Generated.Aot
 			// Quaternion equality.
 			System.Boolean R_2 = (lhs_0 == rhs_1);
 			StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Rect)lhs_0, (UnityEngine.Rect)rhs_1);
+			call_0.Invoke(null, lhs_0, rhs_1);
 			call_0.Invoke(null);
 		}
 
@@ -290,7 +290,7 @@ namespace Ludiq.Generated.Aot
 			// Inequality is true as soon as any one of the four fields differs.
 			System.Boolean R_2 = (lhs_0 != rhs_1);
 			StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Rect)lhs_0, (UnityEngine.Rect)rhs_1);
+			call_0.Invoke(null, lhs_0, rhs_1);
 			call_0.Invoke(null);
 		}
 
@@ -303,7 +303,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -313,7 +313,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)theObject_0);
+			call_0.Invoke(null, theObject_0);
 			call_0.Invoke(null);
 		}
 
@@ -324,7 +324,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -335,7 +335,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -347,7 +347,7 @@ namespace Ludiq.Generated.Aot
 			// and that changes nothing in what is kept.
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -358,7 +358,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -369,7 +369,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -379,7 +379,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -390,7 +390,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -401,7 +401,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -411,7 +411,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -422,7 +422,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -433,7 +433,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -443,7 +443,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -454,7 +454,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -465,7 +465,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -475,7 +475,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -486,7 +486,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -497,7 +497,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -507,7 +507,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -518,7 +518,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -529,7 +529,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -539,7 +539,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0);
+			call_0.Invoke(null, A_0);
 			call_0.Invoke(null);
 		}
 
@@ -550,7 +550,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -561,7 +561,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -572,7 +572,7 @@ namespace Ludiq.Generated.Aot
 			// This is the same Object-to-bool conversion, so a destroyed body reads as false.
 			System.Boolean R_1 = (System.Boolean)(exists_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)exists_0);
+			call_0.Invoke(null, exists_0);
 			call_0.Invoke(null);
 		}
 
@@ -583,7 +583,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -594,7 +594,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -604,7 +604,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object exists_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(exists_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)exists_0);
+			call_0.Invoke(null, exists_0);
 			call_0.Invoke(null);
 		}
 
@@ -615,7 +615,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -628,18 +628,18 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Rigidbody2D instance = default(UnityEngine.Rigidbody2D);
 			// The Vector2 is boxed to object, the form in which an untyped caller receives it.
-			System.Object value = (System.Object)(instance.velocity);
+			System.Object value = instance.velocity;
 			instance = default(UnityEngine.Rigidbody2D);
 			// The setter is referenced with a typed Vector2 so that its own code is kept alongside
 			// the getter's.
-			instance.velocity = (UnityEngine.Vector2)default(UnityEngine.Vector2);
+			instance.velocity = default(UnityEngine.Vector2);
 			// The accessor is instantiated for exactly the pair Rigidbody2D and Vector2. Its
 			// GetValue and SetValue both take the target boxed as object.
 			InstancePropertyAccessor<UnityEngine.Rigidbody2D, UnityEngine.Vector2> accessor = new InstancePropertyAccessor<UnityEngine.Rigidbody2D, UnityEngine.Vector2>(null);
-			accessor.GetValue((System.Object)default(UnityEngine.Rigidbody2D));
+			accessor.GetValue(default(UnityEngine.Rigidbody2D));
 			// The value argument stays typed Vector2, matching the accessor's second type
 			// argument.
-			accessor.SetValue((System.Object)default(UnityEngine.Rigidbody2D), (UnityEngine.Vector2)default(UnityEngine.Vector2));
+			accessor.SetValue(default(UnityEngine.Rigidbody2D), default(UnityEngine.Vector2));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -649,7 +649,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -659,7 +659,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object exists_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(exists_0);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)exists_0);
+			call_0.Invoke(null, exists_0);
 			call_0.Invoke(null);
 		}
 
@@ -670,7 +670,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, (UnityEngine.Object)A_0, (UnityEngine.Object)B_1);
+			call_0.Invoke(null, A_0, B_1);
 			call_0.Invoke(null);
 		}
 
@@ -683,10 +683,10 @@ namespace Ludiq.Generated.Aot
 		{
 			// buildIndex is -1 for a scene that is not in the build's scene list, so it must be
 			// checked before use as an index.
-			System.Object value = (System.Object)(default(UnityEngine.SceneManagement.Scene).buildIndex);
+			System.Object value = default(UnityEngine.SceneManagement.Scene).buildIndex;
 			// Scene is a struct, so each default here is boxed into its own copy. This accessor is
 			// the untyped reflection accessor rather than a generic instance accessor.
-			new ReflectionPropertyAccessor(null).GetValue((System.Object)default(UnityEngine.SceneManagement.Scene));
+			new ReflectionPropertyAccessor(null).GetValue(default(UnityEngine.SceneManagement.Scene));
 		}
 
     }
