@@ -19,8 +19,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object left = default(Cinemachine.CinemachineSmoothPath);
 			UnityEngine.Object right = default(Cinemachine.CinemachineSmoothPath);
 			// Comparing here puts a direct call to op_Inequality in the body, and that call keeps
-			// the operator in the build. The value in maybe is discarded.
-			var maybe = left != right;
+			// the operator in the build. The result is discarded.
+			var result = left != right;
 			// Constructing the invoker closes StaticFunctionInvoker over (Object, Object, bool),
 			// so native code exists for that exact instantiation. On platforms that cannot
 			// generate code at runtime, an instantiation first created by reflection would have no
@@ -39,7 +39,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object left = default(Cinemachine.CinemachineStateDrivenCamera);
 			UnityEngine.Object right = default(Cinemachine.CinemachineStateDrivenCamera);
 			// Same shape as the inequality stub above, but this one references op_Equality.
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -53,7 +53,7 @@ namespace Ludiq.Generated.Aot
 			// The explicit cast goes through UnityEngine.Object's implicit bool conversion, which
 			// is false for null and for a destroyed object. Writing it here references op_Implicit
 			// so that conversion survives stripping.
-			var maybe = (bool)value;
+			var result = (bool)value;
 			// StaticFunctionInvoker<Object, bool> is a different instantiation from the
 			// two-operand one used for equality, so it needs its own reference.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -65,7 +65,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineStateDrivenCamera);
 			UnityEngine.Object right = default(Cinemachine.CinemachineStateDrivenCamera);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -75,7 +75,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineStoryboard);
 			UnityEngine.Object right = default(Cinemachine.CinemachineStoryboard);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -84,7 +84,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_CinemachineStoryboard_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.CinemachineStoryboard);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -94,7 +94,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineStoryboard);
 			UnityEngine.Object right = default(Cinemachine.CinemachineStoryboard);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -104,7 +104,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTargetGroup);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTargetGroup);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -113,7 +113,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_CinemachineTargetGroup_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.CinemachineTargetGroup);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -123,7 +123,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTargetGroup);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTargetGroup);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -133,7 +133,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTrackedDolly);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTrackedDolly);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -142,7 +142,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_CinemachineTrackedDolly_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.CinemachineTrackedDolly);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -152,7 +152,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTrackedDolly);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTrackedDolly);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -162,7 +162,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTransposer);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTransposer);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -171,7 +171,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_CinemachineTransposer_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.CinemachineTransposer);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -181,7 +181,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTransposer);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTransposer);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -191,7 +191,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTriggerAction);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTriggerAction);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -200,7 +200,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_CinemachineTriggerAction_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.CinemachineTriggerAction);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -210,7 +210,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineTriggerAction);
 			UnityEngine.Object right = default(Cinemachine.CinemachineTriggerAction);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -220,7 +220,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineVirtualCamera);
 			UnityEngine.Object right = default(Cinemachine.CinemachineVirtualCamera);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -229,7 +229,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_CinemachineVirtualCamera_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.CinemachineVirtualCamera);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -239,7 +239,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.CinemachineVirtualCamera);
 			UnityEngine.Object right = default(Cinemachine.CinemachineVirtualCamera);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -249,7 +249,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.GroupWeightManipulator);
 			UnityEngine.Object right = default(Cinemachine.GroupWeightManipulator);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -258,7 +258,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_GroupWeightManipulator_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.GroupWeightManipulator);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -268,7 +268,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.GroupWeightManipulator);
 			UnityEngine.Object right = default(Cinemachine.GroupWeightManipulator);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -278,7 +278,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.NoiseSettings);
 			UnityEngine.Object right = default(Cinemachine.NoiseSettings);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -287,7 +287,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_NoiseSettings_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.NoiseSettings);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -297,7 +297,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.NoiseSettings);
 			UnityEngine.Object right = default(Cinemachine.NoiseSettings);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -307,7 +307,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.PostFX.CinemachinePostProcessing);
 			UnityEngine.Object right = default(Cinemachine.PostFX.CinemachinePostProcessing);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -316,7 +316,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_PostFX_CinemachinePostProcessing_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.PostFX.CinemachinePostProcessing);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -326,7 +326,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.PostFX.CinemachinePostProcessing);
 			UnityEngine.Object right = default(Cinemachine.PostFX.CinemachinePostProcessing);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -336,7 +336,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.PostFX.CinemachineVolumeSettings);
 			UnityEngine.Object right = default(Cinemachine.PostFX.CinemachineVolumeSettings);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -345,7 +345,7 @@ namespace Ludiq.Generated.Aot
 		public static void Cinemachine_PostFX_CinemachineVolumeSettings_op_Implicit()
 		{
 			UnityEngine.Object value = default(Cinemachine.PostFX.CinemachineVolumeSettings);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -355,7 +355,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(Cinemachine.PostFX.CinemachineVolumeSettings);
 			UnityEngine.Object right = default(Cinemachine.PostFX.CinemachineVolumeSettings);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -368,7 +368,7 @@ namespace Ludiq.Generated.Aot
 			// namespace stops this file from compiling until the reference is qualified.
 			UnityEngine.Object left = default(CinemachineCameraOffset);
 			UnityEngine.Object right = default(CinemachineCameraOffset);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -377,7 +377,7 @@ namespace Ludiq.Generated.Aot
 		public static void CinemachineCameraOffset_op_Implicit()
 		{
 			UnityEngine.Object value = default(CinemachineCameraOffset);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -387,7 +387,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineCameraOffset);
 			UnityEngine.Object right = default(CinemachineCameraOffset);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -397,7 +397,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineRecomposer);
 			UnityEngine.Object right = default(CinemachineRecomposer);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -406,7 +406,7 @@ namespace Ludiq.Generated.Aot
 		public static void CinemachineRecomposer_op_Implicit()
 		{
 			UnityEngine.Object value = default(CinemachineRecomposer);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -416,7 +416,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineRecomposer);
 			UnityEngine.Object right = default(CinemachineRecomposer);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -426,7 +426,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineShot);
 			UnityEngine.Object right = default(CinemachineShot);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -435,7 +435,7 @@ namespace Ludiq.Generated.Aot
 		public static void CinemachineShot_op_Implicit()
 		{
 			UnityEngine.Object value = default(CinemachineShot);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -445,7 +445,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineShot);
 			UnityEngine.Object right = default(CinemachineShot);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -455,7 +455,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineTouchInputMapper);
 			UnityEngine.Object right = default(CinemachineTouchInputMapper);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -464,7 +464,7 @@ namespace Ludiq.Generated.Aot
 		public static void CinemachineTouchInputMapper_op_Implicit()
 		{
 			UnityEngine.Object value = default(CinemachineTouchInputMapper);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -474,7 +474,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineTouchInputMapper);
 			UnityEngine.Object right = default(CinemachineTouchInputMapper);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -484,7 +484,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineTrack);
 			UnityEngine.Object right = default(CinemachineTrack);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -493,7 +493,7 @@ namespace Ludiq.Generated.Aot
 		public static void CinemachineTrack_op_Implicit()
 		{
 			UnityEngine.Object value = default(CinemachineTrack);
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -503,7 +503,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(CinemachineTrack);
 			UnityEngine.Object right = default(CinemachineTrack);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -579,7 +579,7 @@ namespace Ludiq.Generated.Aot
 			// UnityEngine.Object, so its stubs follow the same shape.
 			UnityEngine.Object left = default(IAPDemo);
 			UnityEngine.Object right = default(IAPDemo);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -591,7 +591,7 @@ namespace Ludiq.Generated.Aot
 			// The conversion here is the same UnityEngine.Object operator as in the camera stubs.
 			// The stub still names IAPDemo, so that type is referenced and kept alongside its
 			// operators.
-			var maybe = (bool)value;
+			var result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -601,7 +601,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object left = default(IAPDemo);
 			UnityEngine.Object right = default(IAPDemo);
-			var maybe = left != right;
+			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -614,7 +614,7 @@ namespace Ludiq.Generated.Aot
 			// it.
 			UnityEngine.Object left = default(IAPDemoProductUI);
 			UnityEngine.Object right = default(IAPDemoProductUI);
-			var maybe = left == right;
+			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
