@@ -30,11 +30,11 @@ namespace Ludiq.Generated.Aot
 			System.Boolean R_2 = (A_0 != B_1);
 			// The type arguments mirror the operator signature: two Object operands and a bool
 			// result. This exact generic instantiation is the one that gets ahead-of-time code.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The typed overload and the target-only overload are both called, so each one is
 			// referenced. A null target fits because the member is static.
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -45,9 +45,9 @@ namespace Ludiq.Generated.Aot
 			// Equality follows the same pattern as inequality, and a destroyed object compares
 			// equal to null here too.
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -58,9 +58,9 @@ namespace Ludiq.Generated.Aot
 			// false both for null and for a destroyed object.
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
 			// This invoker takes only two type arguments: one operand and the bool result.
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, theObject_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, theObject_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -69,9 +69,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -80,9 +80,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -90,9 +90,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, theObject_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, theObject_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -101,9 +101,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -112,9 +112,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -122,9 +122,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, theObject_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, theObject_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -144,9 +144,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -154,9 +154,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, theObject_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, theObject_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -165,9 +165,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -182,9 +182,9 @@ namespace Ludiq.Generated.Aot
 			// Quaternion equality compares by dot product within a small tolerance, so two nearly
 			// identical rotations count as equal.
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -195,9 +195,9 @@ namespace Ludiq.Generated.Aot
 			// Inequality negates that tolerant test rather than comparing the four components one
 			// by one.
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -211,9 +211,9 @@ namespace Ludiq.Generated.Aot
 			// Quaternion multiplication is not commutative. lhs * rhs applies rhs first and then
 			// lhs, so swapping the operands changes the combined rotation.
 			UnityEngine.Quaternion R_2 = (lhs_0 * rhs_1);
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(null);
-			call_0.Invoke(null, lhs_0, rhs_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(null);
+			invoker.Invoke(null, lhs_0, rhs_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -228,9 +228,9 @@ namespace Ludiq.Generated.Aot
 			// This rotates the point about the origin. Only the order with the Quaternion on the
 			// left exists as an operator.
 			UnityEngine.Vector3 R_2 = (rotation_0 * point_1);
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3> call_0 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(null);
-			call_0.Invoke(null, rotation_0, point_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(null);
+			invoker.Invoke(null, rotation_0, point_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -246,9 +246,9 @@ namespace Ludiq.Generated.Aot
 			// The float overload, whose max is inclusive, is a separate method and is not
 			// referenced here.
 			System.Int32 R_2 = UnityEngine.Random.Range(min_0, max_1);
-			StaticFunctionInvoker<System.Int32, System.Int32, System.Int32> call_0 = new StaticFunctionInvoker<System.Int32, System.Int32, System.Int32>(null);
-			call_0.Invoke(null, (System.Int32)min_0, (System.Int32)max_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<System.Int32, System.Int32, System.Int32> invoker = new StaticFunctionInvoker<System.Int32, System.Int32, System.Int32>(null);
+			invoker.Invoke(null, (System.Int32)min_0, (System.Int32)max_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -261,9 +261,9 @@ namespace Ludiq.Generated.Aot
 			// The conversion is true only when the hit has a collider, so a default hit converts
 			// to false.
 			System.Boolean R_1 = (System.Boolean)(hit_0);
-			StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(null);
-			call_0.Invoke(null, hit_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(null);
+			invoker.Invoke(null, hit_0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -277,9 +277,9 @@ namespace Ludiq.Generated.Aot
 			// Rect equality compares x, y, width and height exactly, with no tolerance, unlike
 			// Quaternion equality.
 			System.Boolean R_2 = (lhs_0 == rhs_1);
-			StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean>(null);
-			call_0.Invoke(null, lhs_0, rhs_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean>(null);
+			invoker.Invoke(null, lhs_0, rhs_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -289,9 +289,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Rect rhs_1 = default(UnityEngine.Rect);
 			// Inequality is true as soon as any one of the four fields differs.
 			System.Boolean R_2 = (lhs_0 != rhs_1);
-			StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean>(null);
-			call_0.Invoke(null, lhs_0, rhs_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, System.Boolean>(null);
+			invoker.Invoke(null, lhs_0, rhs_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -302,9 +302,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -312,9 +312,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object theObject_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(theObject_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, theObject_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, theObject_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -323,9 +323,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -334,9 +334,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -346,9 +346,9 @@ namespace Ludiq.Generated.Aot
 			// This is the same Object-to-bool conversion as above. Only the local's name differs,
 			// and that changes nothing in what is kept.
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -357,9 +357,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -368,9 +368,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -378,9 +378,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -389,9 +389,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -400,9 +400,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -410,9 +410,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -421,9 +421,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -432,9 +432,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -442,9 +442,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -453,9 +453,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -464,9 +464,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -474,9 +474,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -485,9 +485,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -496,9 +496,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -506,9 +506,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -517,9 +517,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -528,9 +528,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -538,9 +538,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(A_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -549,9 +549,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -560,9 +560,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -571,9 +571,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object exists_0 = default(UnityEngine.Object);
 			// This is the same Object-to-bool conversion, so a destroyed body reads as false.
 			System.Boolean R_1 = (System.Boolean)(exists_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, exists_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, exists_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -582,9 +582,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -593,9 +593,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -603,9 +603,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object exists_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(exists_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, exists_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, exists_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -614,9 +614,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -648,9 +648,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 == B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -658,9 +658,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object exists_0 = default(UnityEngine.Object);
 			System.Boolean R_1 = (System.Boolean)(exists_0);
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, exists_0);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, exists_0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -669,9 +669,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object A_0 = default(UnityEngine.Object);
 			UnityEngine.Object B_1 = default(UnityEngine.Object);
 			System.Boolean R_2 = (A_0 != B_1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> call_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			call_0.Invoke(null, A_0, B_1);
-			call_0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, A_0, B_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
