@@ -6,9 +6,6 @@ using System;
 
 namespace Ludiq.Generated.Aot
 {
-#pragma warning disable 219
-#pragma warning disable 414
-
 	public partial class AotStubs
 	{
 
